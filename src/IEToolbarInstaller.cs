@@ -61,10 +61,9 @@ namespace IEToolbarEngine
 
             try
             {
-                // Both deletes share one try block. If the LocalMachine key is absent,
-                // DeleteSubKeyTree throws and the CurrentUser key is left in place.
-                Registry.LocalMachine.DeleteSubKeyTree(@"Software\AccountSuitcase");
-                Registry.CurrentUser.DeleteSubKeyTree(@"Software\AccountSuitcase");
+                // A missing key is skipped, so an absent LocalMachine key leaves the CurrentUser key to be deleted.
+                Registry.LocalMachine.DeleteSubKeyTree(@"Software\AccountSuitcase", false);
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\AccountSuitcase", false);
             }
             catch (Exception)
             {
