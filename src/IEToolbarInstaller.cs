@@ -47,8 +47,6 @@ namespace IEToolbarEngine
 
         public override void Uninstall(System.Collections.IDictionary savedState)
         {
-            Assembly DLLImage = System.Reflection.Assembly.GetExecutingAssembly();
-            String assemblyName = DLLImage.GetModules()[0].FullyQualifiedName;
             String sFolder = IEToolbarEngine.DataFolder;
             // A missing or locked folder is ignored so uninstall continues.
             try
